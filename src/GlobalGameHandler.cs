@@ -1,0 +1,3 @@
+public static class GlobalGameHandler {
+	public static int damage_player = 100, playerNo;
+}
