@@ -5,6 +5,7 @@ var player = new Collider();
 player.gameObject.tag = "Player";
 var shuriken = new BatmanThrowShurikenToPlayer();
 shuriken.SendMessage("Start");
+Time.deltaTime = .5f;
 shuriken.SendMessage("Update");
 shuriken.SendMessage("OnCollisionEnter", new Collision { collider = player });
 var enemy = new EnemyDemageToPlayer();

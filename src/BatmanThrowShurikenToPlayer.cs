@@ -10,7 +10,7 @@ public class BatmanThrowShurikenToPlayer : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		//move forward
-		gameObject.transform.Translate( Vector3.forward * 2);
+		gameObject.transform.Translate( Vector3.forward * 120 * Time.deltaTime);
 	}
 
 	void OnCollisionEnter(Collision col)

@@ -1,4 +1,4 @@
-// Plain stand-in for the Unity engine, with only what this project calls.
+// Plain stand-in for the Unity engine.
 using System.Collections;
 using System.Reflection;
 
@@ -18,8 +18,8 @@ namespace UnityEngine {
 	public class Transform { public void Translate(Vector3 translation) => Debug.Log("Translate " + translation.z); }
 	public struct Vector3 {
 		public float z;
-		public static Vector3 forward => new Vector3 { z = 1 };
-		public static Vector3 operator *(Vector3 v, float d) => new Vector3 { z = v.z * d };
+		public static Vector3 forward => new() { z = 1 };
+		public static Vector3 operator *(Vector3 v, float d) => new() { z = v.z * d };
 	}
 	public class Collision { public Collider collider; }
 	public class Collider {
@@ -29,5 +29,6 @@ namespace UnityEngine {
 	}
 	public class Animator { public void Play(string stateName) => Debug.Log("Play " + stateName); }
 	public class WaitForSeconds { public WaitForSeconds(float seconds) { } }
+	public static class Time { public static float deltaTime; }
 	public static class Debug { public static void Log(object message) => System.Console.WriteLine(message); }
 }
