@@ -7,11 +7,11 @@ public class EnemyDemageToPlayer : MonoBehaviour {
 	/// True while a punch may land; a hit clears it until WatiForSeconds restores it two seconds
 	/// later.
 	/// </summary>
-	private bool punchDemageDoneOnce = true;
+	private bool canPunch = true;
 
 	void OnTriggerEnter(Collider col){
-		if (col.gameObject.CompareTag ("Player") && punchDemageDoneOnce) {
-			punchDemageDoneOnce = false;
+		if (col.gameObject.CompareTag ("Player") && canPunch) {
+			canPunch = false;
 			//deduct player damage by 30
 			GlobalGameHandler.damage_player = GlobalGameHandler.damage_player - 30;
 
@@ -24,6 +24,6 @@ public class EnemyDemageToPlayer : MonoBehaviour {
 
 	IEnumerator WatiForSeconds(){
 		yield return new WaitForSeconds (2.0f);
-		punchDemageDoneOnce = true;
+		canPunch = true;
 	}
 }
